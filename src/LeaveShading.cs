@@ -2,7 +2,6 @@ using MelonLoader;
 using System;
 using UnityEngine;
 using UnityEngine.Rendering;
-using Math = System.Math;
 
 
 namespace SeasonalLeaves
